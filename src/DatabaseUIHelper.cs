@@ -14,10 +14,10 @@ namespace Dravidor.Windows
         public static bool TestConnectionString(String connectionString, string machineInstanceDatabase, bool showSuccessMessage = true,
             Nullable<Color> backColor = null)
         {
-            var dbWorker = new TestConnectionStringBackgroundWorker(connectionString);
+            using var dbWorker = new TestConnectionStringBackgroundWorker(connectionString);
             String successMsg = showSuccessMessage ? StringsWin.ConnectionSuccessfulText : null;
 
-            FormBackgroundWorker fbw = new FormBackgroundWorker(dbWorker, StringsWin.Connecting + "...", machineInstanceDatabase, successMsg,
+            using FormBackgroundWorker fbw = new FormBackgroundWorker(dbWorker, StringsWin.Connecting + "...", machineInstanceDatabase, successMsg,
                 StringsWin.ConnectionFailedText, StringsWin.ConnectionFailedCaption);
             if (backColor.HasValue)
                 fbw.BackColor = backColor.Value;
